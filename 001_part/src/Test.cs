@@ -1,0 +1,11 @@
+internal class Test
+{
+    static void Main()
+    {
+        System.Console.WriteLine("zadej číslo: ");
+        int číslo = Knihovna.Vstup.ČtiInt();
+        // Multiplication runs before concatenation; very large inputs overflow and wrap silently.
+        System.Console.WriteLine("Jeho dvojnásobek je " + 2*číslo);
+
+    }
+}
