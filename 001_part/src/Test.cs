@@ -4,8 +4,8 @@ internal class Test
     {
         System.Console.WriteLine("zadej číslo: ");
         int číslo = Knihovna.Vstup.ČtiInt();
-        // Multiplication runs before concatenation; very large inputs overflow and wrap silently.
-        System.Console.WriteLine("Jeho dvojnásobek je " + 2*číslo);
+        // Multiplication runs before concatenation.
+        System.Console.WriteLine("Jeho dvojnásobek je " + 2L*číslo);
 
     }
 }
